@@ -26,50 +26,41 @@ static class Program
 
 	static int PrintMoves(string notation)
 	{
-		var errors = new ErrorReporter();
+		var lexerErrors = new LexerErrorCounter();
 		var lexer = new XBetzaLexer(new AntlrInputStream(notation));
-		lexer.AddErrorListener(errors);
+		lexer.AddErrorListener(lexerErrors);
 		var parser = new XBetzaParser(new CommonTokenStream(lexer));
-		parser.AddErrorListener(errors);
 		var tree = parser.moves();
-		if (errors.Count == 0)
+		int errors = lexerErrors.Count + parser.NumberOfSyntaxErrors;
+		if (errors == 0)
 		{
 			Console.WriteLine(notation);
 			ParseTreeWalker.Default.Walk(new MovePrinter(), tree);
 		}
-		return errors.Count;
+		return errors;
 	}
 
 	static int PrintScript(string script)
 	{
-		var errors = new ErrorReporter();
+		var lexerErrors = new LexerErrorCounter();
 		var lexer = new ChessVCLexer(new AntlrInputStream(script));
-		lexer.AddErrorListener(errors);
+		lexer.AddErrorListener(lexerErrors);
 		var parser = new ChessVCParser(new CommonTokenStream(lexer));
-		parser.AddErrorListener(errors);
 		var tree = parser.unit();
-		if (errors.Count == 0)
+		int errors = lexerErrors.Count + parser.NumberOfSyntaxErrors;
+		if (errors == 0)
 			ParseTreeWalker.Default.Walk(new DeclarationPrinter(), tree);
-		return errors.Count;
+		return errors;
 	}
 
-	/// <summary>Writes ANTLR's syntax error reports to stderr, as this runtime has no console listener, and counts them.</summary>
-	class ErrorReporter : IAntlrErrorListener<IToken>, IAntlrErrorListener<int>
+	/// <summary>Counts a lexer's errors, which the parser's count leaves out; the runtime's console listener reports them.</summary>
+	class LexerErrorCounter : IAntlrErrorListener<int>
 	{
 		public int Count;
 
-		public void SyntaxError(IRecognizer recognizer, IToken offendingSymbol, int line, int column, string msg, RecognitionException e)
-		{
-			Report(line, column, msg);
-		}
-		public void SyntaxError(IRecognizer recognizer, int offendingSymbol, int line, int column, string msg, RecognitionException e)
-		{
-			Report(line, column, msg);
-		}
-		void Report(int line, int column, string msg)
+		public void SyntaxError(TextWriter output, IRecognizer recognizer, int offendingSymbol, int line, int charPositionInLine, string msg, RecognitionException e)
 		{
 			Count++;
-			Console.Error.WriteLine($"line {line}:{column} {msg}");
 		}
 	}
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Antlr4.Runtime;
 using Antlr4.Runtime.Misc;
 using Antlr4.Runtime.Tree;
@@ -14,13 +15,14 @@ public class ChessVCTests
 		return tree;
 	}
 
-	/// <summary>Every rule entered, as "rule:text" (the text without blanks), in walking order.</summary>
+	/// <summary>Every rule or labeled alternative entered, as "name:text" (the text without blanks), in walking order.</summary>
 	class RuleRecorder : ChessVCBaseListener
 	{
 		public readonly List<string> Entered = new List<string>();
 		public override void EnterEveryRule([NotNull] ParserRuleContext context)
 		{
-			Entered.Add(ChessVCParser.ruleNames[context.RuleIndex] + ":" + context.GetText());
+			string type = context.GetType().Name;
+			Entered.Add(char.ToLowerInvariant(type[0]) + type.Substring(1, type.Length - "Context".Length - 1) + ":" + context.GetText());
 		}
 	}
 
@@ -88,7 +90,8 @@ public class ChessVCTests
 	}
 
 	[Theory]
-	[InlineData("Board.Add(x).Count", "memberAccExp:Board.Add(x).Count", "fnCallExp:Add(x)")]
+	[InlineData("Board.Add(x).Count", "memberAccExp:Board.Add(x).Count", "fnCallExp:Board.Add(x)")]
+	[InlineData("Score(x)", "fnCallExp:Score(x)", "simpleNameExp:Score")]
 	[InlineData("int.MaxValue", "predefTypeExp:int.MaxValue", "identifier:MaxValue")]
 	[InlineData("list[i][j]++", "postfixOpExp:list[i][j]++", "indexExp:list[i][j]")]
 	[InlineData("(a + b) * c", "parenthesisExp:(a+b)", "multiplicativeExpr:(a+b)*c")]
@@ -120,18 +123,25 @@ public class ChessVCTests
 	[Fact]
 	public void LambdaOperatorsBindByPrecedence()
 	{
-		var entered = WalkExpression("p => p.Rank == 1 && p.Moved || p.File + 1 > 2 && (q || true)");
+		var entered = WalkExpression("p => p.Rank == 1 && p.Moved || p.File + 1 > 2 && (q || true) || p.Type.Name != \"Queen\"");
 		Assert.Contains("lambdaOr:p.Rank==1&&p.Moved||p.File+1>2&&(q||true)", entered);
 		Assert.Contains("lambdaAnd:p.Rank==1&&p.Moved", entered);
 		Assert.Contains("lambdaEqualtiy:p.Rank==1", entered);
 		Assert.Contains("lambdaCompare:p.File+1>2", entered);
 		Assert.Contains("lambdaAdd:p.File+1", entered);
-		Assert.Contains("lambdaDot:p.File", entered);
+		Assert.Contains("lambdaDot:p.Type.Name", entered);
 		Assert.Contains("lambdaParen:(q||true)", entered);
 		Assert.Contains("lambdaID:q", entered);
 		Assert.Contains("lambdaConstBool:true", entered);
 		Assert.Contains("lambdaConstInt:1", entered);
-		Assert.Contains("lambdaPri:(q||true)", entered);
+		Assert.Contains("lambdaPri:\"Queen\"", entered);
+	}
+
+	[Fact]
+	public void ALambdaEntersOnlyTheLabelsOfItsOperators()
+	{
+		var entered = WalkExpression("p => p.Rank == 8").Select(rule => rule.Substring(0, rule.IndexOf(':'))).ToList();
+		Assert.Equal(new[] { "lambdaEqualtiy", "lambdaDot", "lambdaID", "lambdaConstInt" }, entered.Where(rule => rule.StartsWith("lambda")));
 	}
 
 	[Fact]

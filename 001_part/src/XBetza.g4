@@ -92,7 +92,7 @@ otherAtom : OTHER ;
 shortAtom : SHORT ;
 
 // an atom right after the same atom: the piece rides
-RIDE : {_input.La(1) == _input.La(-1)}? [WFDNAHCZGLJOKRBQ] ;
+RIDE : {InputStream.LA(1) == InputStream.LA(-1)}? [WFDNAHCZGLJOKRBQ] ;
 LEAPER : [WFDNAHCZG] ;
 OTHER : [LJO] ;
 SHORT : [KRBQ] ;
