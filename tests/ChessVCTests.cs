@@ -145,6 +145,13 @@ public class ChessVCTests
 	}
 
 	[Fact]
+	public void ALambdaKeepsTheCallsOfItsPredicate()
+	{
+		Assert.Contains("lambdaCompare:Count(p)>2", WalkExpression("p => Count(p) > 2"));
+		Assert.Contains("lambdaPri:p.IsAttacked(x)", WalkExpression("p => p.IsAttacked(x)"));
+	}
+
+	[Fact]
 	public void ElseGoesWithTheNearestIf()
 	{
 		var tree = Parse("Game \"G\" { void F() { if (a) if (b) x = 1; else x = 2; } }", out int syntaxErrors);
@@ -162,6 +169,7 @@ public class ChessVCTests
 	[InlineData("PieceType \"P\" { X = 1; ")]
 	[InlineData("Game G { }")]
 	[InlineData("Game \"G\" { void F() { int x = 1 } }")]
+	[InlineData("Game \"G\" { X = p => p.Rank > -1; }")]
 	public void ScriptWithASyntaxErrorIsReported(string script)
 	{
 		Parse(script, out int syntaxErrors);

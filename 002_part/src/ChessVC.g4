@@ -79,7 +79,7 @@ variableDeclaration : (predefinedType | identifier) name=identifier ('=' exprPas
 // a primary expression; member access and calls apply to any primary, left to right: Board.Add(x).Count
 primaryExpression
   : ( constBoolTrue | constBoolFalse | constInt | constStrg | constChar | constRange | constDir
-    | constList | constLambda | constSymmetry | constNull ) # literalExp
+    | constList | constSymmetry | constNull ) # literalExp
   | identifier                                              # simpleNameExp
   | '(' exprPassthrough ')'                                 # parenthesisExp
   | predefinedType '.' identifier                           # predefTypeExp
@@ -120,11 +120,12 @@ conditionalOrExpression : conditionalAndExpression ('||' conditionalAndExpressio
 // condition ? expression : expression
 conditionalExpression : conditionalOrExpression ('?' exprPassthrough ':' exprPassthrough)? # conditionalExpr ;
 
-// target = value, += and -= too, right to left
-assignmentExpression : conditionalExpression (('=' | '+=' | '-=') assignmentExpression)? # assignmentExpr ;
+// target = value, += and -= too, right to left; the value may be a lambda
+assignmentExpression : conditionalExpression (('=' | '+=' | '-=') (assignmentExpression | constLambda))? # assignmentExpr ;
 
-// an expression: an assignment expression, or an attribute applied to one
-exprPassthrough : exprApplyAttribute | assignmentExpression ;
+// an expression: an assignment expression, a lambda, or an attribute applied to one; as in C#, a lambda is no
+// operand, so what follows its predicate is never applied to the lambda
+exprPassthrough : exprApplyAttribute | constLambda | assignmentExpression ;
 
 // @Name expression
 exprApplyAttribute : '@' identifier exprPassthrough ;
