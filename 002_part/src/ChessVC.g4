@@ -79,7 +79,7 @@ variableDeclaration : (predefinedType | identifier) name=identifier ('=' exprPas
 // a primary expression; member access and calls apply to any primary, left to right: Board.Add(x).Count
 primaryExpression
   : ( constBoolTrue | constBoolFalse | constInt | constStrg | constChar | constRange | constDir
-    | constList | constSymmetry | constNull ) # literalExp
+    | constList | constSymmetry | constNull )               # literalExp
   | identifier                                              # simpleNameExp
   | '(' exprPassthrough ')'                                 # parenthesisExp
   | predefinedType '.' identifier                           # predefTypeExp
